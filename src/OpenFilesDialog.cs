@@ -177,7 +177,7 @@ namespace QuataDex
                 if ((folder == "") || (filter == ""))
                     ok = false;
                 else
-                    ok |= (folder != UserSettings.OpenFolderName) || (filter != Filters);
+                    ok |= (folder != UserSettings.OpenFolderName) || (filter != _filter);
             }
             btnOK.Enabled = ok;
         }
