@@ -93,9 +93,9 @@ namespace Toolbox
             using (Form form = new Form())
             {
                 Label label = new Label { Text = Text, AutoSize = true, Location = new Point(12, 12) };
-                TextBox field = new TextBox { Name = "txtValue", Text = Value, Width = 360 };
-                Button ok = new Button { Name = "btnOK", Text = "OK", DialogResult = DialogResult.OK };
-                Button cancel = new Button { Name = "btnCancel", Text = "Abbrechen", DialogResult = DialogResult.Cancel };
+                TextBox field = new TextBox { Text = Value, Width = 360 };
+                Button ok = new Button { Text = "OK", DialogResult = DialogResult.OK };
+                Button cancel = new Button { Text = "Abbrechen", DialogResult = DialogResult.Cancel };
                 form.Controls.AddRange(new Control[] { label, field, ok, cancel });
                 field.Location = new Point(12, label.PreferredHeight + 20);
                 ok.Location = new Point(216, field.Bottom + 12);
