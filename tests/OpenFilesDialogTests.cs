@@ -146,13 +146,13 @@ namespace QuataDex.Tests
             folder.Text = "/typed";
             Assert.False(OK);
 
-            bool[] enabled = AnswerFilter("*.txt");
+            AnswerFilter("*.txt");
             Tool("tlsFilterTools", "tsbFilterAdd").PerformClick();
             Assert.Equal(new[] { "*.txt" }, Filters);
             Assert.True(OK);
 
             // A filter already in the list, in any case, can't be taken again
-            enabled = AnswerFilter("*.TXT", "*.log");
+            bool[] enabled = AnswerFilter("*.TXT", "*.log");
             Tool("tlsFilterTools", "tsbFilterAdd").PerformClick();
             Assert.Equal(new[] { false, true }, enabled);
             Assert.Equal(new[] { "*.txt", "*.log" }, Filters);
