@@ -74,9 +74,10 @@ namespace QuataDex
 
 				}
 				
-				Array.ForEach(_comboBoxTabs, delegate (float tab) {
-					tab += 8;
-				});
+				for (int i = 0; i < _comboBoxTabs.Length; i++)
+				{
+					_comboBoxTabs[i] += 8;
+				}
 			}
 
 			// Now calculate the width of the dropdown for the small combo boxes
@@ -177,6 +178,7 @@ namespace QuataDex
 
 			// StringFormat to use
 			StringFormat objStringFormat = new StringFormat();
+			SolidBrush objBrush = new SolidBrush(e.ForeColor);
 			// Vertically center
 			objStringFormat.LineAlignment = StringAlignment.Center;
 
@@ -188,7 +190,7 @@ namespace QuataDex
 			objStringFormat.Alignment = StringAlignment.Far;
 			e.Graphics.DrawString(strEncoding.Split( new char[] { '\t' } )[0],
 				e.Font,
-				new SolidBrush(e.ForeColor),
+				objBrush,
 				new RectangleF(e.Bounds.X, 
 					e.Bounds.Y,
 					_comboBoxTabs[0],
@@ -202,17 +204,20 @@ namespace QuataDex
 
 			e.Graphics.DrawString(strEncoding.Substring(strEncoding.IndexOf('\t') + 1),
 				e.Font,
-				new SolidBrush(e.ForeColor),
+				objBrush,
 				new RectangleF(_comboBoxTabs[0] + 8,
 					e.Bounds.Y,
 					e.Bounds.Width - _comboBoxTabs[0],
 					e.Bounds.Height),
 				objStringFormat);
 
-			if (e.State == DrawItemState.Focus)
+			if ((e.State & DrawItemState.Focus) == DrawItemState.Focus)
 			{
 				e.DrawFocusRectangle();
 			}
+
+			objBrush.Dispose();
+			objStringFormat.Dispose();
 		}
 		#endregion
 
