@@ -57,12 +57,10 @@ namespace QuataDex
 
         private string GetListStrings(ListBox lb)
         {
-            ListBox.ObjectCollection items;
-            items = lb.Items;
+            ListBox.ObjectCollection items = lb.Items;
             if (items.Count == 0)
                 return "";
-            object[] oItems;
-            oItems = new object[items.Count];
+            object[] oItems = new object[items.Count];
             items.CopyTo(oItems, 0);
             return string.Join("|", (string[])new ArrayList(oItems).ToArray(typeof(string)));
         }
@@ -115,8 +113,7 @@ namespace QuataDex
         {
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
-                string[] oFiles;
-                oFiles = (string[])e.Data.GetData(DataFormats.FileDrop);
+                string[] oFiles = (string[])e.Data.GetData(DataFormats.FileDrop);
                 if (oFiles != null)
                     if(oFiles.Length > 0)
                         foreach(string file in oFiles)
@@ -133,8 +130,7 @@ namespace QuataDex
             e.Effect = DragDropEffects.None;
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
-                string[] oFiles;
-                oFiles = (string[])e.Data.GetData(DataFormats.FileDrop);
+                string[] oFiles = (string[])e.Data.GetData(DataFormats.FileDrop);
                 if (oFiles != null)
                     if (oFiles.Length > 0)
                         if (File.Exists(oFiles[0]))
@@ -161,8 +157,7 @@ namespace QuataDex
             bool ok = ckbFiles.Checked || ckbFolder.Checked;
             if (ckbFiles.Checked)
             {
-                string files;
-                files = Files;
+                string files = Files;
                 if (files == "")
                     ok = false;
                 else
@@ -170,10 +165,8 @@ namespace QuataDex
             }
             if (ckbFolder.Checked)
             {
-                string folder;
-                folder = txtFolder.Text.Trim();
-                string filter;
-                filter = Filters;
+                string folder = txtFolder.Text.Trim();
+                string filter = Filters;
                 if ((folder == "") || (filter == ""))
                     ok = false;
                 else
@@ -193,9 +186,7 @@ namespace QuataDex
         {
             if (ofdOpenFile.ShowDialog(this) == DialogResult.OK)
             {
-                string[] oFiles;
-                oFiles = ofdOpenFile.FileNames;
-                foreach (string file in oFiles)
+                foreach (string file in ofdOpenFile.FileNames)
                 {
                     lsbFiles.Items.Add(file);
                 }
@@ -207,8 +198,7 @@ namespace QuataDex
         {
             if (lsbFiles.SelectedIndices.Count == 0)
                 return;
-            int[] oSelected;
-            oSelected = new int[lsbFiles.SelectedIndices.Count];
+            int[] oSelected = new int[lsbFiles.SelectedIndices.Count];
             lsbFiles.SelectedIndices.CopyTo(oSelected, 0);
             for(int i = oSelected.Length - 1;i >= 0;i--)
             {
