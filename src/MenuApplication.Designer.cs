@@ -40,20 +40,18 @@ namespace QuataDex
             set
             {
                 tlsLastDocuments.Items.Clear();
-                int maximumWith = tlsLastDocuments.ClientSize.Width - 3;
+                int maximumWidth = tlsLastDocuments.ClientSize.Width - 3;
 
                 using (Graphics graphic = tlsLastDocuments.CreateGraphics())
                 {
                     foreach (string item in value)
                     {
-                        string str;
-                        str = item;
-                        for (int i = 1; (i <= (item.Length - 1)); i++)
+                        string str = item;
+                        for (int i = 1; i <= item.Length - 1; i++)
                         {
-                            if (graphic.MeasureString(str, tlsLastDocuments.Font).Width > maximumWith)
+                            if (graphic.MeasureString(str, tlsLastDocuments.Font).Width > maximumWidth)
                             {
-                                str = ("..." 
-                                            + item.Substring(i));
+                                str = "..." + item.Substring(i);
                             }
                             else
                             {

@@ -61,11 +61,11 @@ namespace QuataDex
 					// Check if we need to increase the static combo box tabs value
 					for (int i = 0; i < strEncoding.Length && i < _comboBoxTabs.Length; i++)
 					{
-						float intWidth = g.MeasureString(strEncoding[i], tsbCodingSmallToolsInputType.Font).Width;
+						float width = g.MeasureString(strEncoding[i], tsbCodingSmallToolsInputType.Font).Width;
 
-						if (intWidth > _comboBoxTabs[i])
+						if (width > _comboBoxTabs[i])
 						{
-							_comboBoxTabs[i] = intWidth;
+							_comboBoxTabs[i] = width;
 						}
 					}
 
